@@ -1,4 +1,3 @@
-using C1.C1Report;
 using Infra;
 using Infra.Formy;
 using BraraNia.Modul.ePodatnik.RenriTraSvc;
