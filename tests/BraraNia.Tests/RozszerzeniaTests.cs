@@ -1,44 +1,34 @@
+extern alias stub;
 using System.IO;
-using System.ServiceModel;
 using System.Windows.Forms;
 using BraraNia.Rozszerzenia;
 using Xunit;
+using RenriTraSoap = stub::BraraNia.Modul.Kontrahenci.RenriTraSvc.RenriTraSoap;
 
 namespace BraraNia.Tests
 {
-    [ServiceContract(Namespace = "http://ws.vendor.example/", ConfigurationName = "Test.IEcho")]
-    public interface IEcho
-    {
-        [OperationContract]
-        string Echo(string tekst);
-    }
-
-    public class Echo : IEcho
-    {
-        string IEcho.Echo(string tekst) => "echo " + tekst;
-    }
-
     public class RozszerzeniaTests
     {
         [Fact]
-        public void KanalZPlikuKonfiguracjiOsiagaUslugeNaLoopback()
+        public void KanalZPlikuKonfiguracjiOsiagaUslugeRenriTra()
         {
-            string adres = "http://localhost:18732/echo";
+            string adres = "http://localhost:18732/RenriTra.asmx";
             string plik = Path.GetTempFileName();
             File.WriteAllText(plik, $@"<configuration><system.serviceModel>
-  <bindings><basicHttpBinding><binding name=""maly"" sendTimeout=""00:00:05"" /></basicHttpBinding></bindings>
+  <bindings><basicHttpBinding><binding name=""RenriTraSoap"" sendTimeout=""00:00:05"" /></basicHttpBinding></bindings>
   <client>
-    <endpoint address=""http://localhost:1/inny"" binding=""basicHttpBinding"" contract=""Test.IInny"" />
-    <endpoint address=""{adres}"" binding=""basicHttpBinding"" bindingConfiguration=""maly"" contract=""Test.IEcho"" />
+    <endpoint address=""http://localhost:1/inny"" binding=""basicHttpBinding"" contract=""Inny.Kontrakt"" />
+    <endpoint address=""{adres}"" binding=""basicHttpBinding"" bindingConfiguration=""RenriTraSoap"" contract=""RenriTraSvc.RenriTraSoap"" />
   </client>
 </system.serviceModel></configuration>");
-            using (var host = new ServiceHost(typeof(Echo)))
+            using (stub::RenriTra.Program.Uruchom(adres))
             {
-                host.AddServiceEndpoint(typeof(IEcho), new BasicHttpBinding(), adres);
-                host.Open();
                 // The endpoint of the channel's contract is taken, not the first in the file.
-                var kanal = new CustomFileClientChannel<IEcho>(plik);
-                Assert.Equal("echo abc", kanal.CreateChannel().Echo("abc"));
+                var svc = new CustomFileClientChannel<RenriTraSoap>(plik).CreateChannel();
+                var dodany = svc.DoKP2("", "Kowalski", "uwagi");
+                var lista = svc.DWKP("");
+                Assert.Equal(dodany.Id, Assert.Single(lista).Id);
+                Assert.Equal("Kowalski", lista[0].NazwaSkr);
             }
         }
 

@@ -8,7 +8,7 @@ namespace BraraNia.Modul.ePodatnik.RenriTraSvc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.dostawca.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.vendor.example/")]
     public class DataOdDataDo : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.DateTime dataOdField;
@@ -69,7 +69,7 @@ namespace BraraNia.Modul.ePodatnik.RenriTraSvc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.dostawca.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.vendor.example/")]
     public class KontrahentProgramow : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int idField;
@@ -152,7 +152,7 @@ namespace BraraNia.Modul.ePodatnik.RenriTraSvc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.dostawca.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.vendor.example/")]
     public class LicencjaProgramu : object, System.ComponentModel.INotifyPropertyChanged {
         
         private KontrahentProgramow kontrahentField;
@@ -286,7 +286,7 @@ namespace BraraNia.Modul.ePodatnik.RenriTraSvc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.dostawca.example/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.vendor.example/")]
     public class SprzedazProgramu : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.DateTime dataSprzedazyField;

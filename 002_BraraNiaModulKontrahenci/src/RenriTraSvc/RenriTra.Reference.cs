@@ -8,7 +8,7 @@ namespace BraraNia.Modul.Kontrahenci.RenriTraSvc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.infra.pl/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.vendor.example/")]
     public partial class KontrahentProgramow : object, System.ComponentModel.INotifyPropertyChanged {
         
         private int idField;
@@ -90,7 +90,7 @@ namespace BraraNia.Modul.Kontrahenci.RenriTraSvc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.infra.pl/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.vendor.example/")]
     public partial class SprzedazProgramu : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.DateTime dataSprzedazyField;
@@ -172,7 +172,7 @@ namespace BraraNia.Modul.Kontrahenci.RenriTraSvc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.infra.pl/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.vendor.example/")]
     public partial class DataOdDataDo : object, System.ComponentModel.INotifyPropertyChanged {
         
         private System.DateTime dataOdField;
@@ -215,7 +215,7 @@ namespace BraraNia.Modul.Kontrahenci.RenriTraSvc {
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.infra.pl/")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.vendor.example/")]
     public partial class LicencjaProgramu : object, System.ComponentModel.INotifyPropertyChanged {
         
         private KontrahentProgramow kontrahentField;
