@@ -165,6 +165,11 @@ namespace BraraNia.Modul.Kontrahenci
             if (!rozszerzenie.CzyPoprawnaLicencja())
                 return;
 
+            DodajKontrahenta();
+        }
+
+        private void DodajKontrahenta()
+        {
             FrmKontrahentProgramow frmDane = new FrmKontrahentProgramow();
 
             if (frmDane.ShowDialog() == DialogResult.OK)
@@ -194,6 +199,11 @@ namespace BraraNia.Modul.Kontrahenci
             if (k == null || !rozszerzenie.CzyPoprawnaLicencja())
                 return;
 
+            ZmienKontrahenta(k);
+        }
+
+        private void ZmienKontrahenta(KontrahentProgramow k)
+        {
             FrmKontrahentProgramow frmDane = new FrmKontrahentProgramow();
             frmDane.NazwaSkr = k.NazwaSkr;
             frmDane.Uwagi = k.Uwagi;
@@ -219,6 +229,11 @@ namespace BraraNia.Modul.Kontrahenci
             if (k == null || !rozszerzenie.CzyPoprawnaLicencja())
                 return;
 
+            UsunKontrahenta(k);
+        }
+
+        private void UsunKontrahenta(KontrahentProgramow k)
+        {
             if (MessageBox.Show("Czy na pewno chcesz usunąć wybranego kontrahenta? UWAGA: Usuwanie jest możliwe wyłącznie jeżeli kontrahent nie ma żadnej licencji na program.", "Usuwanie kontrahenta", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 var renriTraSvcC = RenriTraSvcFactory.TworzRenriTraSvc();

@@ -1,9 +1,13 @@
 using System.Configuration;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Configuration;
 using System.ServiceModel.Description;
+using System.Threading;
 
 namespace BraraNia.Rozszerzenia
 {
@@ -36,7 +40,42 @@ namespace BraraNia.Rozszerzenia
 
         public T CreateChannel()
         {
-            return fabryka.CreateChannel();
+            return (T)new KanalBezKontekstu(fabryka.CreateChannel()).GetTransparentProxy();
+        }
+
+        /// <summary>
+        /// Makes each call of the channel with no synchronization context. Under Mono a synchronous call made
+        /// on a thread holding the Windows Forms context can wait for work queued to that same thread (seen:
+        /// calls from click handlers timing out after a minute).
+        /// </summary>
+        private class KanalBezKontekstu : RealProxy
+        {
+            private readonly T kanal;
+
+            public KanalBezKontekstu(T kanal) : base(typeof(T))
+            {
+                this.kanal = kanal;
+            }
+
+            public override IMessage Invoke(IMessage wiadomosc)
+            {
+                var wywolanie = (IMethodCallMessage)wiadomosc;
+                SynchronizationContext kontekst = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                try
+                {
+                    object wynik = wywolanie.MethodBase.Invoke(kanal, wywolanie.Args);
+                    return new ReturnMessage(wynik, null, 0, wywolanie.LogicalCallContext, wywolanie);
+                }
+                catch (TargetInvocationException x)
+                {
+                    return new ReturnMessage(x.InnerException, wywolanie);
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(kontekst);
+                }
+            }
         }
     }
 }

@@ -34,7 +34,8 @@ namespace RenriTra
         }
     }
 
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, Namespace = "http://ws.vendor.example/")]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, UseSynchronizationContext = false,
+        Namespace = "http://ws.vendor.example/")]
     public class UslugaRenriTra : RenriTraSoap
     {
         private readonly List<KontrahentProgramow> kontrahenci = new List<KontrahentProgramow>();
