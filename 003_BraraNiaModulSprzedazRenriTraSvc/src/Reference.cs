@@ -1,77 +1,7 @@
-namespace BraraNia.Modul.Sprzedaz.RenriTraSvc {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.vendor.example/")]
-    public class LicencjaProgramu : object, System.ComponentModel.INotifyPropertyChanged {
-        
-        private KontrahentProgramow kontrahentField;
-        
-        private KontrahentProgramow sprzedawcaField;
-        
-        private System.Nullable<System.DateTime> dataSprzedazyField;
-        
-        private string programIdField;
-        
-        private string kluczField;
+namespace BraraNia.Modul.ePodatnik.RenriTraSvc {
+    public partial class LicencjaProgramu {
         
         private int liczbaStanowiskField;
-
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public KontrahentProgramow Kontrahent {
-            get {
-                return this.kontrahentField;
-            }
-            set {
-                this.kontrahentField = value;
-                this.RaisePropertyChanged("Kontrahent");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public KontrahentProgramow Sprzedawca {
-            get {
-                return this.sprzedawcaField;
-            }
-            set {
-                this.sprzedawcaField = value;
-                this.RaisePropertyChanged("Sprzedawca");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
-        public System.Nullable<System.DateTime> DataSprzedazy {
-            get {
-                return this.dataSprzedazyField;
-            }
-            set {
-                this.dataSprzedazyField = value;
-                this.RaisePropertyChanged("DataSprzedazy");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
-        public string ProgramId {
-            get {
-                return this.programIdField;
-            }
-            set {
-                this.programIdField = value;
-                this.RaisePropertyChanged("ProgramId");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
-        public string Klucz {
-            get {
-                return this.kluczField;
-            }
-            set {
-                this.kluczField = value;
-                this.RaisePropertyChanged("Klucz");
-            }
-        }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=5)]
         public int LiczbaStanowisk {
@@ -81,15 +11,6 @@ namespace BraraNia.Modul.Sprzedaz.RenriTraSvc {
             set {
                 this.liczbaStanowiskField = value;
                 this.RaisePropertyChanged("LiczbaStanowisk");
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -16,7 +16,7 @@ namespace BraraNia.Tests
             {
                 frm.Show();
                 Assert.Empty(((TabControl)frm.Controls["tabRozszerzenia"]).TabPages);
-                Assert.Equal("Rozszerzenia bez licencji: Kontrahenci", frm.Controls["lblPominiete"].Text);
+                Assert.Equal("Rozszerzenia bez licencji: Kontrahenci, ePodatnik - Licencje", frm.Controls["lblPominiete"].Text);
             }
         }
     }

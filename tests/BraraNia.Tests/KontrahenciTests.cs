@@ -109,19 +109,12 @@ namespace BraraNia.Tests
                 usluga.Dane.DoKP2("", nazwa, "");
             Odswiez();
             Pole<Button>(uc, "btnZnajdzNazwa").PerformClick();
-            var frmZnajdz = Pole<Form>(uc, "frmZnajdz");
-            Assert.True(frmZnajdz.Visible);
+            Assert.True(Pole<Form>(uc, "frmZnajdz").Visible);
 
-            Func<string, int> znajdz = tekst =>
-            {
-                frmZnajdz.Controls["txtNazwa"].Text = tekst;
-                ((Button)frmZnajdz.Controls["btnZnajdzNastepny"]).PerformClick();
-                return Grid.CurrentCellAddress.Y;
-            };
-            Assert.Equal(1, znajdz("kowal"));
-            Assert.Equal(3, znajdz("kowal"));
-            Assert.Equal(1, znajdz("kowal"));
-            Assert.Equal(1, znajdz("nie ma takiego"));
+            Assert.Equal(1, Znajdz(uc, Grid, "kowal"));
+            Assert.Equal(3, Znajdz(uc, Grid, "kowal"));
+            Assert.Equal(1, Znajdz(uc, Grid, "kowal"));
+            Assert.Equal(1, Znajdz(uc, Grid, "nie ma takiego"));
         }
 
         [Fact]

@@ -82,6 +82,17 @@ namespace BraraNia.Tests
 
         public static T Pole<T>(object obiekt, string nazwa) => (T)obiekt.GetType().GetField(nazwa, Flagi).GetValue(obiekt);
 
+        public static T Kontrolka<T>(Control rodzic, string nazwa) where T : Control => (T)rodzic.Controls.Find(nazwa, true)[0];
+
+        /// <summary>Types the text into the module's find window, clicks "find next" and tells the grid's current row.</summary>
+        public static int Znajdz(UserControl modul, DataGridView grid, string tekst)
+        {
+            var frmZnajdz = Pole<Form>(modul, "frmZnajdz");
+            frmZnajdz.Controls["txtNazwa"].Text = tekst;
+            ((Button)frmZnajdz.Controls["btnZnajdzNastepny"]).PerformClick();
+            return grid.CurrentCellAddress.Y;
+        }
+
         /// <summary>The grid's rows, each as its cells' values joined with '|'.</summary>
         public static List<string> Wiersze(DataGridView grid) =>
             grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToList();

@@ -153,7 +153,7 @@ namespace BraraNia.Modul.ePodatnik.RenriTraSvc {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://ws.vendor.example/")]
-    public class LicencjaProgramu : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class LicencjaProgramu : object, System.ComponentModel.INotifyPropertyChanged {
         
         private KontrahentProgramow kontrahentField;
         
