@@ -81,6 +81,8 @@ namespace BraraNia.Modul.ePodatnik
                 var result = ((LicencjaProgramu[])progressForm.Result).OrderBy(l => l.Sprzedawca != null ? l.Sprzedawca.NazwaSkr : "").OrderBy(l => l.Kontrahent.NazwaSkr);
                 var bindingList = new ObjectBindingList<LicencjaProgramu>(result);
                 //Przypisuje listę licencji do źródła danych DataGridView
+                // Emptied first: Mono's grid throws when the new list is shorter than the old position.
+                bdsLicencje.Clear();
                 bdsLicencje.DataSource = bindingList;
             }
             else

@@ -136,6 +136,8 @@ namespace BraraNia.Modul.Kontrahenci
 
                 // Rows are sorted by short name before binding; the search indices and grid row
                 // indices refer to this sorted order.
+                // Emptied first: Mono's grid throws when the new list is shorter than the old position.
+                bdsKontrahenci.Clear();
                 bdsKontrahenci.DataSource = new Infra.Formy.ObjectBindingList<KontrahentProgramow>(dane.OrderBy(k => k.NazwaSkr));
             }
             else

@@ -126,6 +126,17 @@ namespace BraraNia.Tests
         }
 
         [Fact]
+        public void UsunOstatniaPokazujePozostale()
+        {
+            string alfa = Licencja("Alfa");
+            Licencja("Beta");
+            Kliknij("btnOdzwiezLicencje");
+            Grid.CurrentCell = Grid.Rows[1].Cells[1];
+            Okna.Obsluz(() => Wywolaj(uc, "btnUsunLicencje_Click", null, EventArgs.Empty), f => DialogResult.Yes, f => DialogResult.Yes);
+            Assert.Equal(new[] { alfa }, Wiersze(Grid).Select(w => w.Split('|')[1]));
+        }
+
+        [Fact]
         public void DrukujPokazujeZakresLicencjiWPodgladzieHosta()
         {
             string klucz = Licencja("Alfa");

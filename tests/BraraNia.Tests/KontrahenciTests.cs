@@ -103,6 +103,17 @@ namespace BraraNia.Tests
         }
 
         [Fact]
+        public void UsunOstatniegoPokazujePozostalych()
+        {
+            foreach (string nazwa in new[] { "Apteka", "Biuro", "Piekarnia" })
+                usluga.Dane.DoKP2("", nazwa, "");
+            Odswiez();
+            Grid.CurrentCell = Grid.Rows[2].Cells[1];
+            Okna.Obsluz(() => Wywolaj(uc, "UsunKontrahenta", Biezacy), f => DialogResult.Yes);
+            Assert.Equal(new[] { "1|Apteka||", "2|Biuro||" }, Wiersze(Grid));
+        }
+
+        [Fact]
         public void ZnajdzSzukaNastepnegoBezWzgleduNaWielkoscLiterIWracaNaPoczatek()
         {
             foreach (string nazwa in new[] { "Alfa", "Beta kowal", "Gamma", "KOWALSKI" })
