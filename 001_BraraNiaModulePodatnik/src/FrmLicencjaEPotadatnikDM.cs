@@ -14,8 +14,8 @@ namespace BraraNia.Modul.ePodatnik
         private readonly Rozszerzenie rozszerzenie;
         private RenriTraSoap svc;
         private string[] formularzeLicencji = new string[0];
-        private DataOdDataDo[] okresyJpk = new DataOdDataDo[0];
-        private DataOdDataDo[] okresySf = new DataOdDataDo[0];
+        private DateTime? koniecJpk;
+        private DateTime? koniecSf;
 
         public FrmLicencjaEPotadatnikDM(Rozszerzenie rozszerzenie)
         {
@@ -43,24 +43,30 @@ namespace BraraNia.Modul.ePodatnik
                 cmbKontrahent.DataSource = new[] { Licencja.Kontrahent };
                 cmbKontrahent.Enabled = false;
                 formularzeLicencji = svc.DFL(PlikLicencji, Licencja.Klucz);
-                okresyJpk = svc.DJL(PlikLicencji, Licencja.Klucz);
-                okresySf = svc.DKL(PlikLicencji, Licencja.Klucz);
+                koniecJpk = KoniecOkresow(svc.DJL(PlikLicencji, Licencja.Klucz));
+                koniecSf = KoniecOkresow(svc.DKL(PlikLicencji, Licencja.Klucz));
             }
 
             foreach (string typFormularza in svc.DWF(PlikLicencji))
             {
                 clbFormularze.Items.Add(typFormularza, formularzeLicencji.Contains(typFormularza));
             }
-            PokazKoniecOkresu(dtpJpkDo, okresyJpk);
-            PokazKoniecOkresu(dtpSfDo, okresySf);
+            PokazKoniecOkresu(dtpJpkDo, koniecJpk);
+            PokazKoniecOkresu(dtpSfDo, koniecSf);
         }
 
-        private static void PokazKoniecOkresu(DateTimePicker dtp, DataOdDataDo[] okresy)
+        /// <summary>The latest end of the licence's periods, or null when it has none.</summary>
+        private static DateTime? KoniecOkresow(DataOdDataDo[] okresy)
         {
-            dtp.Checked = okresy.Length > 0;
-            if (okresy.Length > 0)
+            return okresy.Length > 0 ? okresy.Max(o => o.DataDo) : (DateTime?)null;
+        }
+
+        private static void PokazKoniecOkresu(DateTimePicker dtp, DateTime? koniec)
+        {
+            dtp.Checked = koniec != null;
+            if (koniec != null)
             {
-                dtp.Value = okresy.Max(o => o.DataDo);
+                dtp.Value = koniec.Value;
             }
         }
 
@@ -90,8 +96,8 @@ namespace BraraNia.Modul.ePodatnik
                     svc.UFDL(PlikLicencji, klucz, typFormularza);
                 }
             }
-            PrzedluzOkres(dtpJpkDo, okresyJpk, (od, doDnia) => svc.DoJDL(PlikLicencji, klucz, od, doDnia));
-            PrzedluzOkres(dtpSfDo, okresySf, (od, doDnia) => svc.DoKDL(PlikLicencji, klucz, od, doDnia));
+            PrzedluzOkres(dtpJpkDo, koniecJpk, (od, doDnia) => svc.DoJDL(PlikLicencji, klucz, od, doDnia));
+            PrzedluzOkres(dtpSfDo, koniecSf, (od, doDnia) => svc.DoKDL(PlikLicencji, klucz, od, doDnia));
 
             DialogResult = DialogResult.OK;
         }
@@ -100,9 +106,8 @@ namespace BraraNia.Modul.ePodatnik
         /// Periods can only be added, so a new one is added when the chosen end is later than the latest:
         /// it starts the day after that end, or today when the licence has none.
         /// </summary>
-        private static void PrzedluzOkres(DateTimePicker dtp, DataOdDataDo[] okresy, Func<DateTime, DateTime, bool> dodaj)
+        private static void PrzedluzOkres(DateTimePicker dtp, DateTime? koniec, Func<DateTime, DateTime, bool> dodaj)
         {
-            DateTime? koniec = okresy.Length > 0 ? okresy.Max(o => o.DataDo) : (DateTime?)null;
             if (dtp.Checked && (koniec == null || dtp.Value.Date > koniec))
             {
                 dodaj(koniec?.AddDays(1) ?? DateTime.Today, dtp.Value.Date);
