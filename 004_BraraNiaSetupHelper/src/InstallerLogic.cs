@@ -49,11 +49,15 @@ namespace BraraNia.SetupHelper {
                 var rule1 = new FileSystemAccessRule(
                     identity: sidCreatorOwner,//allow also for subfolders
                     fileSystemRights: FileSystemRights.Modify,
+                    inheritanceFlags: InheritanceFlags.ContainerInherit | InheritanceFlags.ObjectInherit,
+                    propagationFlags: PropagationFlags.InheritOnly,
                     type: AccessControlType.Allow);
 
                 var rule2 = new FileSystemAccessRule(
                     identity: sidAutorziedUsers,//allows to log for every user
                     fileSystemRights: FileSystemRights.Write,
+                    inheritanceFlags: InheritanceFlags.ContainerInherit,
+                    propagationFlags: PropagationFlags.None,
                     type: AccessControlType.Allow);
 
                 dSecurity.AddAccessRule(rule1);

@@ -11,6 +11,7 @@ namespace BraraNia.SetupHelper {
         private TempFileLog() {
             FileInfo tempFile = new FileInfo(Path.GetTempFileName());
             logFileName = Path.Combine(tempFile.DirectoryName, "BraraNia" + tempFile.Name);
+            tempFile.Delete();
         }
 
         public void Log(string tekst) {
