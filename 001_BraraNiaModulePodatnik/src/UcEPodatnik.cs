@@ -115,8 +115,10 @@ namespace BraraNia.Modul.ePodatnik
 
         private void btnTworzLicencje_Click(object sender, EventArgs e)
         {
-            FrmLicencjaEPotadatnikDM frm = new FrmLicencjaEPotadatnikDM(rozszerzenie);
-            frm.ShowDialog();
+            using (FrmLicencjaEPotadatnikDM frm = new FrmLicencjaEPotadatnikDM(rozszerzenie))
+            {
+                frm.ShowDialog();
+            }
             // Reloads after the dialog closes, whatever its result, so that a saved licence shows
             // in the list.
             OdswiezLicencjeProgramu();
@@ -127,9 +129,11 @@ namespace BraraNia.Modul.ePodatnik
             var sprzedazProgramu = bdsLicencje.Current as LicencjaProgramu;
             if (sprzedazProgramu != null)
             {
-                FrmLicencjaEPotadatnikDM frm = new FrmLicencjaEPotadatnikDM(rozszerzenie);
-                frm.Licencja = sprzedazProgramu;
-                frm.ShowDialog();
+                using (FrmLicencjaEPotadatnikDM frm = new FrmLicencjaEPotadatnikDM(rozszerzenie))
+                {
+                    frm.Licencja = sprzedazProgramu;
+                    frm.ShowDialog();
+                }
                 OdswiezLicencjeProgramu();
             }
         }
