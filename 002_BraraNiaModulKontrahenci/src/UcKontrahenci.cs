@@ -172,23 +172,24 @@ namespace BraraNia.Modul.Kontrahenci
 
         private void DodajKontrahenta()
         {
-            FrmKontrahentProgramow frmDane = new FrmKontrahentProgramow();
-
-            if (frmDane.ShowDialog() == DialogResult.OK)
+            using (FrmKontrahentProgramow frmDane = new FrmKontrahentProgramow())
             {
-                var renriTraSvcC = RenriTraSvcFactory.TworzRenriTraSvc();
+                if (frmDane.ShowDialog() == DialogResult.OK)
+                {
+                    var renriTraSvcC = RenriTraSvcFactory.TworzRenriTraSvc();
 
-                KontrahentProgramow dk = renriTraSvcC.DoKP2(MenadzerLicencji.DajPlikLicencji(), frmDane.NazwaSkr, frmDane.Uwagi);
-                if (dk != null)
-                {
-                    // The list is reloaded from the service rather than updated locally, so after
-                    // every add, edit or delete it matches the server order and content.
-                    OdswiezKontrahentow();
-                    MessageBox.Show("Dodano kontranehta, id = " + dk.Id.ToString());
-                }
-                else
-                {
-                    MessageBox.Show("Błąd! Nie udało się utworzyć kontrahenta");
+                    KontrahentProgramow dk = renriTraSvcC.DoKP2(MenadzerLicencji.DajPlikLicencji(), frmDane.NazwaSkr, frmDane.Uwagi);
+                    if (dk != null)
+                    {
+                        // The list is reloaded from the service rather than updated locally, so after
+                        // every add, edit or delete it matches the server order and content.
+                        OdswiezKontrahentow();
+                        MessageBox.Show("Dodano kontranehta, id = " + dk.Id.ToString());
+                    }
+                    else
+                    {
+                        MessageBox.Show("Błąd! Nie udało się utworzyć kontrahenta");
+                    }
                 }
             }
         }
@@ -206,21 +207,23 @@ namespace BraraNia.Modul.Kontrahenci
 
         private void ZmienKontrahenta(KontrahentProgramow k)
         {
-            FrmKontrahentProgramow frmDane = new FrmKontrahentProgramow();
-            frmDane.NazwaSkr = k.NazwaSkr;
-            frmDane.Uwagi = k.Uwagi;
-
-            if (frmDane.ShowDialog() == DialogResult.OK)
+            using (FrmKontrahentProgramow frmDane = new FrmKontrahentProgramow())
             {
-                var renriTraSvcC = RenriTraSvcFactory.TworzRenriTraSvc();
+                frmDane.NazwaSkr = k.NazwaSkr;
+                frmDane.Uwagi = k.Uwagi;
 
-                if (renriTraSvcC.ZKP(MenadzerLicencji.DajPlikLicencji(), k.Id, frmDane.NazwaSkr, frmDane.Uwagi))
+                if (frmDane.ShowDialog() == DialogResult.OK)
                 {
-                    OdswiezKontrahentow();
-                }
-                else
-                {
-                    MessageBox.Show("Błąd! Nie udało się zmienić kontrahenta");
+                    var renriTraSvcC = RenriTraSvcFactory.TworzRenriTraSvc();
+
+                    if (renriTraSvcC.ZKP(MenadzerLicencji.DajPlikLicencji(), k.Id, frmDane.NazwaSkr, frmDane.Uwagi))
+                    {
+                        OdswiezKontrahentow();
+                    }
+                    else
+                    {
+                        MessageBox.Show("Błąd! Nie udało się zmienić kontrahenta");
+                    }
                 }
             }
         }
