@@ -121,7 +121,7 @@ namespace BraraNia.Modul.Kontrahenci
             rap.ProgressBarStyle = ProgressBarStyle.Marquee;
             // Runs inside the progress presenter; its return value is read back from rap.Result
             // once ShowView returns.
-            rap.Logic = (rap2_) =>
+            rap.Logic = (obj) =>
             {
                 var renriTraSvcC = RenriTraSvcFactory.TworzRenriTraSvc();
                 return renriTraSvcC.DWKP(MenadzerLicencji.DajPlikLicencji());
@@ -142,8 +142,7 @@ namespace BraraNia.Modul.Kontrahenci
             }
             else
             {
-                var ex = rap.Error;
-                MessageBox.Show($"Błąd!{Environment.NewLine}{ex.ToString()}");
+                MessageBox.Show($"Błąd!{Environment.NewLine}{rap.Error}");
             }
         }
 

@@ -34,7 +34,7 @@ namespace BraraNia.Modul.ePodatnik
             // any of them would throw at the Length checks below.
             string[] zakres = svc.DFL(uslugiAplikacji.MenadzerLicencji.DajPlikLicencji(),licencja.Klucz);
 
-            DataOdDataDo[] migrafia = svc.DJL(uslugiAplikacji.MenadzerLicencji.DajPlikLicencji(), licencja.Klucz);
+            DataOdDataDo[] jpk = svc.DJL(uslugiAplikacji.MenadzerLicencji.DajPlikLicencji(), licencja.Klucz);
             DataOdDataDo[] fin = svc.DKL(uslugiAplikacji.MenadzerLicencji.DajPlikLicencji(), licencja.Klucz);
 
             DataTable dt = new DataTable();
@@ -47,7 +47,7 @@ namespace BraraNia.Modul.ePodatnik
             {
                 dt.Rows.Add(new object[] { "Moduły objęte licencją", "eDeklaracje" });
             }
-            if (migrafia.Length > 0)
+            if (jpk.Length > 0)
             {
                 dt.Rows.Add(new object[] { "Moduły objęte licencją", "Jednolite pliki kontrolne" });
             }
@@ -56,16 +56,16 @@ namespace BraraNia.Modul.ePodatnik
                 dt.Rows.Add(new object[] { "Moduły objęte licencją", "Sprawozdania Finansowe" });
             }
 
-            foreach (string level in zakres)
+            foreach (string formularz in zakres)
             {
-                dt.Rows.Add(new object[] { "Formularze objęte licencją (stan na dzień wydruku):", level });
+                dt.Rows.Add(new object[] { "Formularze objęte licencją (stan na dzień wydruku):", formularz });
             }
 
-            if (migrafia.Length > 0)
+            if (jpk.Length > 0)
             {
                 // With several periods, the latest DataDo is printed; e.g. periods ending on 31
                 // March and 30 June print 30 June.
-                DateTime data = migrafia.Max(o => { return o.DataDo; });
+                DateTime data = jpk.Max(o => { return o.DataDo; });
                 dt.Rows.Add(new object[] { "Licencja na Jednolite Pliki Kontrolne (stan na dzień wydruku):", "Pliki zawierające dane z okresu do: " + data.ToShortDateString() });
             }
 

@@ -87,8 +87,7 @@ namespace BraraNia.Modul.ePodatnik
             }
             else
             {
-                var error = progressForm.Error;
-                MessageBox.Show("Błąd!" + Environment.NewLine + error.ToString());
+                MessageBox.Show("Błąd!" + Environment.NewLine + progressForm.Error.ToString());
             }
         }
 
@@ -126,12 +125,12 @@ namespace BraraNia.Modul.ePodatnik
 
         private void btnZmienLicencje_Click(object sender, EventArgs e)
         {
-            var sprzedazProgramu = bdsLicencje.Current as LicencjaProgramu;
-            if (sprzedazProgramu != null)
+            var licencjaProgramu = bdsLicencje.Current as LicencjaProgramu;
+            if (licencjaProgramu != null)
             {
                 using (FrmLicencjaEPotadatnikDM frm = new FrmLicencjaEPotadatnikDM(rozszerzenie))
                 {
-                    frm.Licencja = sprzedazProgramu;
+                    frm.Licencja = licencjaProgramu;
                     frm.ShowDialog();
                 }
                 OdswiezLicencjeProgramu();
@@ -143,8 +142,8 @@ namespace BraraNia.Modul.ePodatnik
         /// </summary>
         private void btnUsunLicencje_Click(object sender, EventArgs e)
         {
-            var sprzedazProgramu = bdsLicencje.Current as LicencjaProgramu;
-            if (sprzedazProgramu != null)
+            var licencjaProgramu = bdsLicencje.Current as LicencjaProgramu;
+            if (licencjaProgramu != null)
             {
                 // Anything but Yes, including Cancel, aborts. Deleting needs two Yes answers in a
                 // row.
@@ -156,7 +155,7 @@ namespace BraraNia.Modul.ePodatnik
                     {
                         // Deletion goes by the licence key, then the list is fetched again from
                         // the service.
-                        RenriTraSvcFactory.TworzRenriTraSvc().ULP(MenadzerLicencji.DajPlikLicencji(), sprzedazProgramu.Klucz);
+                        RenriTraSvcFactory.TworzRenriTraSvc().ULP(MenadzerLicencji.DajPlikLicencji(), licencjaProgramu.Klucz);
                         OdswiezLicencjeProgramu();
                     }
                 }

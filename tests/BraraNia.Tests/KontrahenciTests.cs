@@ -10,7 +10,7 @@ namespace BraraNia.Tests
 {
     /// <summary>
     /// The Kontrahenci extension with the host stand-in's services, its control on a form, as the host
-    /// shows it once the licence check passes. The licence manager refuses, so each job runs the code
+    /// shows it once the licence check passes. The licence manager refuses, so each test runs the code
     /// that follows its button's check.
     /// </summary>
     [Collection("RenriTra")]
